@@ -41,9 +41,7 @@ namespace GameSMClient
         {
             InitializeComponent();
 
-            Thread thread = new Thread(Thread_DisplayMSG);
-            thread.SetApartmentState(ApartmentState.MTA);
-            thread.Start();
+            Thread_DisplayMSG();//浏览器控件只能在界面线程上导航
             webBrowser1.ScrollBarsEnabled = false;//去除浏览器滚动条
             webBrowser1.IsWebBrowserContextMenuEnabled = false;//去除浏览器右键菜单
             webBrowser1.ScriptErrorsSuppressed = true;  //去除网页上错误SCRIPT异常 去除js报错信息框。
