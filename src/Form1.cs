@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using System.Threading;
 using GameSMClient.Properties;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
@@ -41,7 +40,7 @@ namespace GameSMClient
         {
             InitializeComponent();
 
-            Thread_DisplayMSG();//浏览器控件只能在界面线程上导航
+            NavigateStartPage();//浏览器控件只能在界面线程上导航
             webBrowser1.ScrollBarsEnabled = false;//去除浏览器滚动条
             webBrowser1.IsWebBrowserContextMenuEnabled = false;//去除浏览器右键菜单
             webBrowser1.ScriptErrorsSuppressed = true;  //去除网页上错误SCRIPT异常 去除js报错信息框。
@@ -64,7 +63,7 @@ namespace GameSMClient
             this.ShowIcon = true;
             this.ShowInTaskbar = true;
         }
-        private void Thread_DisplayMSG()
+        private void NavigateStartPage()
         {
             webBrowser1.Navigate("http://play.gameportal.example/wd/txhc/index.htm");
         }
