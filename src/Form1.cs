@@ -302,21 +302,17 @@ namespace GameSMClient
         /// </summary>
         private void notifyIcon1_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            Form3 form3 = null;
-            Form1 form1 = null;
-            foreach (System.Windows.Forms.Form mForm in Application.OpenForms)
+            foreach (Form mForm in Application.OpenForms)
             {
                 if (mForm.Name == "Form3")
                 {
-                    form3 = (Form3)mForm;
-                    form3.WindowState = FormWindowState.Normal;//窗口正常化
-                    form3.TopMost = true;
+                    mForm.WindowState = FormWindowState.Normal;//窗口正常化
+                    mForm.TopMost = true;
                 }
                 if (mForm.Name == "Form1")
                 {
-                    form1 = (Form1)mForm;
-                    form1.WindowState = FormWindowState.Normal;//窗口正常化
-                    form1.TopMost = true;
+                    mForm.WindowState = FormWindowState.Normal;//窗口正常化
+                    mForm.TopMost = true;
                 }
 
             }
@@ -330,21 +326,17 @@ namespace GameSMClient
         /// </summary>
         private void MenuItem还原_Click(object sender, EventArgs e)
         {
-            Form3 form3 = null;
-            Form1 form1 = null;
-            foreach (System.Windows.Forms.Form mForm in Application.OpenForms)
+            foreach (Form mForm in Application.OpenForms)
             {
                 if (mForm.Name == "Form3")
                 {
-                    form3 = (Form3)mForm;
-                    form3.WindowState = FormWindowState.Normal;//窗口正常化
-                    form3.TopMost = true;
+                    mForm.WindowState = FormWindowState.Normal;//窗口正常化
+                    mForm.TopMost = true;
                 }
                 if (mForm.Name == "Form1")
                 {
-                    form1 = (Form1)mForm;
-                    form1.WindowState = FormWindowState.Normal;//窗口正常化
-                    form1.TopMost = true;
+                    mForm.WindowState = FormWindowState.Normal;//窗口正常化
+                    mForm.TopMost = true;
                 }
             }
             notifyIcon1.Visible = false;
