@@ -12,8 +12,8 @@ using System.Runtime.InteropServices;
 namespace GameSMClient
 {
     /// <summary>
-    /// Borderless launcher window. Its Owner must be a Form3, because the load and launch handlers
-    /// cast Owner to that type.
+    /// Borderless launcher window. Its Owner must be set before it is shown, because the load and
+    /// launch handlers use it.
     /// </summary>
     public class Form1 : Form
     {
@@ -155,8 +155,7 @@ namespace GameSMClient
                 this.Hide();
                 string Web = url.Substring(0, url.IndexOf("&xyclient"));
                 Game f = new Game(this, Web, game);
-                Form3 a = (Form3)(this.Owner);
-                a.Visible = false;
+                this.Owner.Visible = false;
                 notifyIcon1.Visible = false;
                 f.TopMost = true;
                 // ShowDialog blocks until the Game window closes. The navigation is cancelled only
@@ -448,12 +447,11 @@ namespace GameSMClient
 
         /// <summary>
         /// Places the launcher over its Form3 owner. Owner must already be set when the form is
-        /// shown, or this cast or Location read fails.
+        /// shown, or the Location read fails.
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
-            Form3 form3 = (Form3)(this.Owner);
-            this.Location = form3.Location;
+            this.Location = this.Owner.Location;
             this.Focus();
             this.Select();
         }

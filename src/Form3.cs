@@ -18,7 +18,7 @@ namespace GameSMClient
         }
 
         /// <summary>
-        /// Owner is set before Show, because Form1_Load casts it to Form3.
+        /// Owner is set before Show, because Form1_Load reads its Location.
         /// </summary>
         private void Form3_Load(object sender, EventArgs e)
         {
